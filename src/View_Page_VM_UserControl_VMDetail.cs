@@ -10,7 +10,7 @@ namespace ASP {
 	///</summary>
 	public class View_Page_VM_UserControl_VMDetail : global::System.Web.UI.UserControl {
 		
-		private global::System.EventHandler VMDetailEventHandler;
+		public event global::System.EventHandler VMDetailEventHandler;
 		
 		protected global::System.Web.Profile.DefaultProfile Profile 
 		{
