@@ -15,7 +15,7 @@ namespace ASP {
 		protected global::System.Web.Profile.DefaultProfile Profile 
 		{
 			// The cast fails if the site's profile type is not DefaultProfile.
-			get { return ((global::System.Web.Profile.DefaultProfile)(this.Context.Profile)); }
+			get { return (global::System.Web.Profile.DefaultProfile)this.Context.Profile; }
 		}
 		
 		protected global::System.Web.HttpApplication ApplicationInstance 
